@@ -1,0 +1,69 @@
+using System;
+using UnityEngine;
+
+class Module
+{
+  public static void Logger(int Type, string message)
+  {
+  }
+
+	public static void InitAndroidCustomAPI()
+  {
+    GameObject AndroidCustomAPI = new GameObject("AndroidCustomAPI");
+		AndroidCustomAPI.AddComponent<global::AndroidCustomAPI>();
+		GameObject.DontDestroyOnLoad(AndroidCustomAPI);
+	}
+  
+	public static void DoOperation(String View)
+  {
+		if (View == ("ShowPiao"))
+    {
+			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("setShowPiao");
+		} else if (View == ("Other"))
+    {
+			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("setShowPiao");
+		} else if (View == ("HidePiao"))
+    {
+			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("setHidePiao");
+		} else if (View == ("ComingSoon"))
+    {
+			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("showNoPay");
+		} else if (View == ("showNoReady"))
+    {
+			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("showNoReady");
+		}
+	}
+
+	public static bool isHasReward(String tag)
+	{
+		Logger(1,"isAvailable");
+
+    if (Application.platform != RuntimePlatform.Android)
+    {
+      return false;
+    }
+
+    AndroidJNIHelper.debug = false;
+		using (var activityClass = new AndroidJavaClass("com.cysavik.jskg.GameGlobal"))
+		{
+			return activityClass.CallStatic<bool>("isHaveReward", tag);
+		}
+	}
+
+	public static bool isVideoReady(String wtm)
+	{
+		Logger(1,"isVideoReady-isAvailable");
+
+    if (Application.platform != RuntimePlatform.Android)
+    {
+      Logger(1,"ret false");
+      return false;
+    }
+    
+    AndroidJNIHelper.debug = false;
+    using (var activityClass = new AndroidJavaClass("com.cysavik.jskg.business.AdBusiness"))
+    {
+      return activityClass.CallStatic<bool>("isVideoReady", wtm);
+    }
+	}
+}

@@ -1,0 +1,5 @@
+class Points
+{
+  public int points;
+  public int DoDoubleTime;
+}

@@ -1,11 +1,14 @@
-// The start: Unity loads the scene after a round of 10 points; each argument Name:value is then sent by name by the Java side (On...) or calls Module's method.
+// The start: Unity loads the scene after a round of 10 points; the Java side holds a video for wtm and a reward for gems. Each argument Name:value is then sent by name (On...) or calls Module's method.
 using System;
+using com.cysavik.jskg;
 using UnityEngine;
 
 static class Program
 {
   static void Main(string[] args)
   {
+    com.cysavik.jskg.business.AdBusiness.videos.Add("wtm");
+    GameGlobal.rewards.Add("gems");
     The.Points.points = 10;
     new GameObject("GuiControl").AddComponent<GuiControl>();
     foreach (string arg in args)
@@ -16,6 +19,6 @@ static class Program
       else
         Console.WriteLine(arg + " " + typeof(Module).GetMethod(call[0]).Invoke(null, new object[] { call[1] }));
     }
-    Console.WriteLine($"points {The.Points.points}, doubled {The.Points.DoDoubleTime}, gems {GuiControl.Gems}");
+    Console.WriteLine($"points {The.Points.points}, doubled {The.Points.DoDoubleTime}, gems {GuiControl.Gems}, piao {GameGlobal.piao}, notice {GameGlobal.notice}");
   }
 }

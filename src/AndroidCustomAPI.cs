@@ -6,6 +6,7 @@ public class AndroidCustomAPI : MonoBehaviour
   public static AndroidCustomAPI instance;
 
   void Awake() {
+    instance = this;
     gameObject.name = this.GetType().ToString();
     DontDestroyOnLoad(this); 
   }
@@ -48,6 +49,7 @@ public class AndroidCustomAPI : MonoBehaviour
 
   public void OnTestCall(String str)
   {
+    Module.Logger(1, str);
   }
 
 }

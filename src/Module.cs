@@ -5,6 +5,7 @@ class Module
 {
   public static void Logger(int Type, string message)
   {
+    Debug.Log(message);
   }
 
 	public static void InitAndroidCustomAPI()

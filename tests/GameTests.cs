@@ -15,20 +15,17 @@ public class GameTests
   public void RewardCallPaysWhatItsAdtypeEarns()
   {
     The.Points.points = 10;
-    int doubled = The.Points.DoDoubleTime, gems = GuiControl.Gems;
-    foreach (string adtype in new[] { "double", "500", "gems", "reward", "nothing" }) Send("OnRewardCall", adtype);
-    Assert.Equal((20, doubled + 1, gems + 600), (The.Points.points, The.Points.DoDoubleTime, GuiControl.Gems));
+    The.Points.DoDoubleTime = GuiControl.Gems = 0;
+    foreach (string adtype in new[] { "double", "500", "gems", "nothing" }) Send("OnRewardCall", adtype);
+    Assert.Equal((20, 1, 600), (The.Points.points, The.Points.DoDoubleTime, GuiControl.Gems));
   }
 
   [Fact]
   public void DoOperationReachesTheJavaSide()
   {
-    Module.DoOperation("ShowPiao"); Assert.True(GameGlobal.piao);
-    Module.DoOperation("HidePiao"); Assert.False(GameGlobal.piao);
-    Module.DoOperation("Other"); Assert.True(GameGlobal.piao);
-    Module.DoOperation("ComingSoon"); Assert.Equal("NoPay", GameGlobal.notice);
-    Module.DoOperation("showNoReady"); Module.DoOperation("Unknown");
-    Assert.Equal((true, "NoReady"), (GameGlobal.piao, GameGlobal.notice));
+    string Do(string view) { Module.DoOperation(view); return GameGlobal.piao + " " + GameGlobal.notice; }
+    Assert.Equal(new[] { "True ", "False ", "True ", "True NoPay", "True NoReady", "True NoReady" },
+      new[] { Do("ShowPiao"), Do("HidePiao"), Do("Other"), Do("ComingSoon"), Do("showNoReady"), Do("Unknown") });
   }
 
   [Fact]
@@ -40,5 +37,16 @@ public class GameTests
     bool elsewhere = Module.isHasReward("gems") || Module.isVideoReady("wtm");
     Application.platform = RuntimePlatform.Android;
     Assert.Equal((false, true, false, true, false), (elsewhere, Module.isHasReward("gems"), Module.isHasReward("none"), Module.isVideoReady("wtm"), Module.isVideoReady("none")));
+  }
+
+  [Fact]
+  public void TestAndRewardCallsReachTheLog()
+  {
+    var log = new System.IO.StringWriter();
+    System.Console.SetOut(log);
+    Send("OnTestCall", "ping");
+    Send("OnRewardCall", "reward");
+    Assert.NotNull(AndroidCustomAPI.instance);
+    Assert.Matches("ping(.|\n)*这是reward", log.ToString());
   }
 }

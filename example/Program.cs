@@ -1,4 +1,4 @@
-// The start: Unity loads the scene after a 10-point round; the Java side holds a video for wtm and a reward for gems.
+// The start: Unity loads the scene after a 10-point round; the Java side holds a wtm video and a gems reward.
 using System;
 using com.cysavik.jskg;
 using UnityEngine;

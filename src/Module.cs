@@ -19,19 +19,19 @@ class Module
   {
 		if (View == ("ShowPiao"))
     {
-			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("setShowPiao");
+			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("setShowPiao");
 		} else if (View == ("Other"))
     {
-			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("setShowPiao");
+			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("setShowPiao");
 		} else if (View == ("HidePiao"))
     {
-			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("setHidePiao");
+			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("setHidePiao");
 		} else if (View == ("ComingSoon"))
     {
-			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("showNoPay");
+			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("showNoPay");
 		} else if (View == ("showNoReady"))
     {
-			new AndroidJavaObject("com.cysavik.jskg.GameGlobal").CallStatic("showNoReady");
+			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("showNoReady");
 		}
 	}
 

@@ -17,19 +17,19 @@ class Module
   
 	public static void DoOperation(String View)
   {
-		if (View == ("ShowPiao"))
+		if (View == "ShowPiao")
     {
 			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("setShowPiao");
-		} else if (View == ("Other"))
+		} else if (View == "Other")
     {
 			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("setShowPiao");
-		} else if (View == ("HidePiao"))
+		} else if (View == "HidePiao")
     {
 			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("setHidePiao");
-		} else if (View == ("ComingSoon"))
+		} else if (View == "ComingSoon")
     {
 			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("showNoPay");
-		} else if (View == ("showNoReady"))
+		} else if (View == "showNoReady")
     {
 			using (var o = new AndroidJavaObject("com.cysavik.jskg.GameGlobal")) o.CallStatic("showNoReady");
 		}

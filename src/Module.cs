@@ -10,9 +10,9 @@ class Module
 
 	public static void InitAndroidCustomAPI()
   {
-    GameObject AndroidCustomAPI = new GameObject("AndroidCustomAPI");
-		AndroidCustomAPI.AddComponent<global::AndroidCustomAPI>();
-		GameObject.DontDestroyOnLoad(AndroidCustomAPI);
+    GameObject gameObject = new GameObject("AndroidCustomAPI");
+		gameObject.AddComponent<AndroidCustomAPI>();
+		GameObject.DontDestroyOnLoad(gameObject);
 	}
   
 	public static void DoOperation(String View)

@@ -45,9 +45,9 @@ class Module
     }
 
     AndroidJNIHelper.debug = false;
-		using (var activityClass = new AndroidJavaClass("com.cysavik.jskg.GameGlobal"))
+		using (var gameGlobal = new AndroidJavaClass("com.cysavik.jskg.GameGlobal"))
 		{
-			return activityClass.CallStatic<bool>("isHaveReward", tag);
+			return gameGlobal.CallStatic<bool>("isHaveReward", tag);
 		}
 	}
 
@@ -62,9 +62,9 @@ class Module
     }
     
     AndroidJNIHelper.debug = false;
-    using (var activityClass = new AndroidJavaClass("com.cysavik.jskg.business.AdBusiness"))
+    using (var adBusiness = new AndroidJavaClass("com.cysavik.jskg.business.AdBusiness"))
     {
-      return activityClass.CallStatic<bool>("isVideoReady", wtm);
+      return adBusiness.CallStatic<bool>("isVideoReady", wtm);
     }
 	}
 }
